@@ -18,7 +18,7 @@ namespace Solnonex.Mobile.Shared.Models
         /// </summary>
         public ApiErrorBase()
         {
-            StatusCode = 0;
+            StatusCode = (int)CustomErrorCode.UnKnownError;
             StatusDescription = "";
         }
 
